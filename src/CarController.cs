@@ -5,7 +5,7 @@ public class CarController : MonoBehaviour
 {
     public float moveSpeed_front = 30;
     public float moveSpeed_back = 30;
-    float acleration2;
+    float speed;
     public float max_accleration_font = 1;
 	public float max_accleration_back =-1;
     public float normal_breakk2 = 0.3f;
@@ -16,7 +16,7 @@ public class CarController : MonoBehaviour
 	// Use this for initialization
 
 	void Start () {
-        acleration2 = 0;
+        speed = 0;
 	}
 	
 	// Update is called once per frame
@@ -27,49 +27,49 @@ public class CarController : MonoBehaviour
         {
             // Forward is the local -X axis. The move uses the value from before this frame's
             // change.
-            transform.Translate(new Vector3(-acleration2, 0, 0) * moveSpeed_front * Time.deltaTime);
-            if(acleration2 < max_accleration_font)
+            transform.Translate(new Vector3(-speed, 0, 0) * moveSpeed_front * Time.deltaTime);
+            if(speed < max_accleration_font)
             {
                 // This changes once per frame, not per second, so ramp-up time depends on frame
                 // rate. It can pass the cap by up to one step.
-                acleration2 += accleration;
+                speed += accleration;
             }
         }
 		//front_no_key
 		if ((!Input.GetKey(KeyCode.W))&&(!Input.GetKey(KeyCode.S)))
         {
-            transform.Translate(new Vector3(-acleration2, 0, 0) * moveSpeed_front * Time.deltaTime);
-            if (acleration2 > 0)
+            transform.Translate(new Vector3(-speed, 0, 0) * moveSpeed_front * Time.deltaTime);
+            if (speed > 0)
             {
-                acleration2 -= normal_breakk2;
+                speed -= normal_breakk2;
             }
             // This also snaps any negative (reversing) value straight to 0, so coasting stops
             // reverse at once. Forward example with defaults: 1 → 0.7 → 0.4 → 0.1 → 0.
-            if (acleration2< normal_breakk2)
+            if (speed< normal_breakk2)
             {
-                acleration2 = 0;
+                speed = 0;
             }
         }
         //back
         if (Input.GetKey(KeyCode.S))
         {
-            transform.Translate(new Vector3(-acleration2, 0, 0) * moveSpeed_back * Time.deltaTime);
-            if (acleration2 > 0)
+            transform.Translate(new Vector3(-speed, 0, 0) * moveSpeed_back * Time.deltaTime);
+            if (speed > 0)
             {
-                acleration2 -= breakk2;
+                speed -= breakk2;
             }
 			// Reverse starts only after braking has brought the value to 0 or below.
-			if((acleration2<=0)&&(acleration2>max_accleration_back))
+			if((speed<=0)&&(speed>max_accleration_back))
 				{
-					acleration2-= accleration_back;
+					speed-= accleration_back;
 				}
         }
         //rotation
-        if (Input.GetKey(KeyCode.A)&&acleration2!=0)
+        if (Input.GetKey(KeyCode.A)&&speed!=0)
         {
             transform.Rotate(Vector3.up, -turnSpeed2 * Time.deltaTime);
         }
-        if (Input.GetKey(KeyCode.D)&&acleration2!=0)
+        if (Input.GetKey(KeyCode.D)&&speed!=0)
         {
             transform.Rotate(Vector3.up, turnSpeed2 * Time.deltaTime);
         }
